@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace PanelBars
+{
+    public partial class App : Application
+    {
+    }
+}
